@@ -18,6 +18,7 @@ public class LightFlicker : UnityEngine.MonoBehaviour {
         // Base intensity is captured once, so each flicker scales it rather than the last
         // flickered value.
         this.originalIntensity = ((UnityEngine.Light)(object) base.GetComponent(typeof(UnityEngine.Light))).intensity;
+        base.StartCoroutine(this.Main());
     }
 
     public virtual void Update() {
