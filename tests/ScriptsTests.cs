@@ -20,6 +20,7 @@ public class ScriptsTests {
     public void HighlighterFlashesYellow() {
         var controller = (JSHighlighterController) new GameObject().AddComponent(typeof(JSHighlighterController));
         controller.Awake();
+        controller.Awake();
         controller.Start();
         Assert.Equal((new Color(1, 1, 0, 0), new Color(1, 1, 0, 1), 2f), controller.GetComponent<HighlightingSystem.Highlighter>().flashing);
     }
