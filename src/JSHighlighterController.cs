@@ -6,10 +6,10 @@ public class JSHighlighterController : UnityEngine.MonoBehaviour {
     }
 
     public virtual void Awake() {
-        this.h = ((HighlightingSystem.Highlighter)(object) base.GetComponent(typeof(HighlightingSystem.Highlighter)));
+        this.h = (HighlightingSystem.Highlighter) base.GetComponent(typeof(HighlightingSystem.Highlighter));
         // Added here when missing, so Start always finds a Highlighter to call.
         if (this.h == null)
-            this.h = ((HighlightingSystem.Highlighter)(object) base.gameObject.AddComponent(typeof(HighlightingSystem.Highlighter)));
+            this.h = (HighlightingSystem.Highlighter) base.gameObject.AddComponent(typeof(HighlightingSystem.Highlighter));
     }
 
     /// <summary>

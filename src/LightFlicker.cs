@@ -17,7 +17,7 @@ public class LightFlicker : UnityEngine.MonoBehaviour {
     public virtual void Start() {
         // Base intensity is captured once, so each flicker scales it rather than the last
         // flickered value.
-        this.originalIntensity = ((UnityEngine.Light)(object) base.GetComponent(typeof(UnityEngine.Light))).intensity;
+        this.originalIntensity = ((UnityEngine.Light) base.GetComponent(typeof(UnityEngine.Light))).intensity;
         base.StartCoroutine(this.Main());
     }
 
